@@ -3,7 +3,6 @@
 // memory for the life of the process. Any Auth header that is there is accepted.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
