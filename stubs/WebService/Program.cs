@@ -121,8 +121,8 @@ namespace WebService
                 default:
                     throw new ArgumentException("Unknown operation " + op + ".");
             }
-            var xresult = new XElement(Tns + op + "Result", result is XElement item ? item.Elements() : result);
-            return new XElement(Tns + op + "Response", result == null ? null : xresult);
+            return new XElement(Tns + op + "Response",
+                result == null ? null : new XElement(Tns + op + "Result", result is XElement item ? item.Elements() : result));
         }
 
         static int Id(XElement item, string key) => (int)item.Element(Tns + key);
